@@ -1,0 +1,8 @@
+using vMixRemote.Agent.Shared;
+
+namespace vMixRemote.Agent
+{
+    public partial class App
+    {
+    }
+}

@@ -1738,4 +1738,74 @@ namespace vMixRemote.Agent.Shared.Presets.Parsing
             }
         }
     }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class XMLProductionClockSettings
+    {
+        private XMLProductionClockSettingsProductionClockSettings[] productionClockSettingsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("ProductionClockSettings")]
+        public XMLProductionClockSettingsProductionClockSettings[] ProductionClockSettings
+        {
+            get
+            {
+                return this.productionClockSettingsField;
+            }
+            set
+            {
+                this.productionClockSettingsField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class XMLProductionClockSettings2
+    {
+        private XMLProductionClockSettings2ProductionClockSettings[] productionClockSettingsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("ProductionClockSettings")]
+        public XMLProductionClockSettings2ProductionClockSettings[] ProductionClockSettings
+        {
+            get
+            {
+                return this.productionClockSettingsField;
+            }
+            set
+            {
+                this.productionClockSettingsField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class XMLShortcuts
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class XMLDataSources
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class XMLActivators
+    {
+    }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public class XMLStreamingSettings
+    {
+    }
 }

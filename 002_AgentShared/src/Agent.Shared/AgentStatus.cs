@@ -1,0 +1,9 @@
+namespace vMixRemote.Agent.Shared
+{
+    public enum AgentStatus
+    {
+        Unknown,
+        OK,
+        Error
+    }
+}

@@ -9,7 +9,7 @@ namespace vMixRemote.Agent.Shared
 {
     public class RemoteClient
     {
-        public string remoteBaseUrl = Debugger.IsAttached ? "http://localhost:55647" : "https://vmix.example";
+        public string remoteBaseUrl = Environment.GetEnvironmentVariable("VMIXREMOTE_URL") ?? (Debugger.IsAttached ? "http://localhost:55647" : "https://vmix.example");
 
         private string ConstructUrl(string relativeUrl)
         {

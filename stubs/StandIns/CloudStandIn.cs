@@ -77,9 +77,10 @@ namespace StandIns
                     return JsonConvert.SerializeObject(response);
                 }
 
-                if (path.StartsWith(RecyclePath) && this.keys.ContainsKey(path.Substring(RecyclePath.Length)))
+                var recycledId = path.StartsWith(RecyclePath) ? path.Substring(RecyclePath.Length) : null;
+                if (recycledId != null && this.keys.ContainsKey(recycledId))
                 {
-                    this.keys[path.Substring(RecyclePath.Length)] = NewKey();
+                    this.keys[recycledId] = NewKey();
                     return "{}";
                 }
             }

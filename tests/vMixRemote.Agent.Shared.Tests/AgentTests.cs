@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
 using StandIns;
@@ -82,6 +83,8 @@ namespace vMixRemote.Agent.Shared.Tests
         {
             var id = this.WaitForMachineId();
             var oldKey = this.standIns.Cloud.KeyOf(id);
+            var unknownMachineUrl = this.agent.ResetKeysUrl.Replace(id, "unknown");
+            Assert.Throws<HttpRequestException>(() => new RemoteClient().ResetKeys(unknownMachineUrl));
 
             this.agent.ResetKeys();
             var ex = Assert.Throws<Exception>(() => this.agent.ResetKeys());
@@ -97,6 +100,9 @@ namespace vMixRemote.Agent.Shared.Tests
         public void AgentReportsErrorsWhenVMixOrTheCloudIsDown()
         {
             var id = this.WaitForMachineId();
+            var client = new RemoteClient();
+            client.remoteBaseUrl += "/unknown";
+            Assert.Throws<HttpRequestException>(() => client.UpdateAgentInfo(this.standIns.Cloud.LastInfoOf(id)));
 
             this.standIns.VMix.Stop();
             try

@@ -31,6 +31,7 @@ namespace vMixRemote.Agent.Shared
                 {
                     throw t.Exception;
                 }
+                t.Result.EnsureSuccessStatusCode();
                 var content = t.Result.Content.ReadAsStringAsync().Result;
                 var parsedresponse = JsonConvert.DeserializeObject<AgentStatusResponse>(content);
 
@@ -52,6 +53,7 @@ namespace vMixRemote.Agent.Shared
                 {
                     throw t.Exception;
                 }
+                t.Result.EnsureSuccessStatusCode();
             }
         }
     }

@@ -36,8 +36,7 @@ namespace vMixRemote.Agent.Shared
 
         public string GetCurrentStateRaw()
         {
-            var s = Get("/api/");
-            return s;
+            return Get("/api/");
         }
 
         public vmix GetCurrentState(string rawState = null)
@@ -49,10 +48,9 @@ namespace vMixRemote.Agent.Shared
 
             System.Xml.Serialization.XmlSerializer xml = new System.Xml.Serialization.XmlSerializer(typeof(vmix));
             System.IO.StringReader r = new System.IO.StringReader(rawState);
-            var obj = xml.Deserialize(r);
-            var objt = (vmix)obj;
+            var state = (vmix)xml.Deserialize(r);
             r.Close();
-            return objt;
+            return state;
         }
 
         public string GetCurrentPresetFileRaw()

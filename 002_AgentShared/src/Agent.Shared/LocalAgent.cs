@@ -203,8 +203,7 @@ namespace vMixRemote.Agent.Shared
 
             try
             {
-                var response = _rc.UpdateAgentInfo(info);
-                this.LastStatusResponse = response;
+                this.LastStatusResponse = _rc.UpdateAgentInfo(info);
             }
             catch(Exception)
             {

@@ -33,9 +33,7 @@ namespace vMixRemote.Agent.Shared
                 }
                 t.Result.EnsureSuccessStatusCode();
                 var content = t.Result.Content.ReadAsStringAsync().Result;
-                var parsedresponse = JsonConvert.DeserializeObject<AgentStatusResponse>(content);
-
-                return parsedresponse;
+                return JsonConvert.DeserializeObject<AgentStatusResponse>(content);
             }
         }
 

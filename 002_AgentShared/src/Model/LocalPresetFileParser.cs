@@ -12,7 +12,6 @@ namespace vMixRemote.Agent.Shared.Presets.Parsing
             LocalPresetDocument doc = (LocalPresetDocument)ser.Deserialize(rdr);
 
             rdr.Close();
-            rdr = null;
 
             return doc;
         }

@@ -12,11 +12,13 @@ namespace vMixRemote.Agent
     /// </summary>
     public partial class MainWindow
     {
+        private Mutex mutex;
+
         public MainWindow()
         {
             InitializeComponent();
 
-            var mutex = new Mutex(true, "vMixRemoteAgentWpfApp");
+            mutex = new Mutex(true, "vMixRemoteAgentWpfApp");
             if (!mutex.WaitOne(TimeSpan.Zero, true))
             {
                 MessageBox.Show("There is already another instance of vMix Remote Agent running.", "Another instance running");

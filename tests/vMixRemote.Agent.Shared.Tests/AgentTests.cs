@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using StandIns;
 using Xunit;
@@ -124,6 +125,22 @@ namespace vMixRemote.Agent.Shared.Tests
             finally
             {
                 this.standIns.Cloud.Start();
+            }
+
+            var machineId = typeof(LocalAgent).GetField("_machineId", BindingFlags.NonPublic | BindingFlags.Instance);
+            var idFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "vMixRemote", "mid.vmr");
+            File.Delete(idFile);
+            Directory.CreateDirectory(idFile);
+            machineId.SetValue(this.agent, null);
+            try
+            {
+                WaitFor("the machine id error", () => this.agent.Status == AgentStatus.Error && this.agent.Error.Contains("mid.vmr"));
+            }
+            finally
+            {
+                machineId.SetValue(this.agent, id);
+                Directory.Delete(idFile);
+                File.WriteAllText(idFile, id);
             }
         }
 

@@ -85,9 +85,10 @@ namespace vMixRemote.Agent.Shared
                 {
                     SendStateUpdateIfNecessary();
                 }
-                catch(Exception)
+                catch(Exception x)
                 {
-
+                    this.Status = AgentStatus.Error;
+                    this.Error = x.Message;
                 }
 
                 Thread.Sleep(1000);
